@@ -235,7 +235,7 @@ namespace RefletMuseLauncher
             this.hScrollBar_auto1PLv.Name = "hScrollBar_auto1PLv";
             this.hScrollBar_auto1PLv.Size = new System.Drawing.Size(147, 19);
             this.hScrollBar_auto1PLv.TabIndex = 16;
-            this.hScrollBar_auto1PLv.Value = 10;
+            this.hScrollBar_auto1PLv.Value = 12;
             this.hScrollBar_auto1PLv.ValueChanged += new System.EventHandler(this.hScrollBar_auto1PLv_ValueChanged);
             // 
             // textBox_auto2PLv
@@ -258,7 +258,7 @@ namespace RefletMuseLauncher
             this.hScrollBar_auto2PLv.Name = "hScrollBar_auto2PLv";
             this.hScrollBar_auto2PLv.Size = new System.Drawing.Size(147, 19);
             this.hScrollBar_auto2PLv.TabIndex = 19;
-            this.hScrollBar_auto2PLv.Value = 10;
+            this.hScrollBar_auto2PLv.Value = 12;
             this.hScrollBar_auto2PLv.ValueChanged += new System.EventHandler(this.hScrollBar_auto2PLv_ValueChanged);
             // 
             // label4
@@ -293,7 +293,7 @@ namespace RefletMuseLauncher
             this.hScrollBar_JustSound.Name = "hScrollBar_JustSound";
             this.hScrollBar_JustSound.Size = new System.Drawing.Size(147, 19);
             this.hScrollBar_JustSound.TabIndex = 22;
-            this.hScrollBar_JustSound.Value = 10;
+            this.hScrollBar_JustSound.Value = 30;
             this.hScrollBar_JustSound.ValueChanged += new System.EventHandler(this.hScrollBar_JustSound_ValueChanged);
             // 
             // label5
@@ -328,7 +328,7 @@ namespace RefletMuseLauncher
             this.hScrollBar_GrGdSound.Name = "hScrollBar_GrGdSound";
             this.hScrollBar_GrGdSound.Size = new System.Drawing.Size(147, 19);
             this.hScrollBar_GrGdSound.TabIndex = 25;
-            this.hScrollBar_GrGdSound.Value = 10;
+            this.hScrollBar_GrGdSound.Value = 60;
             this.hScrollBar_GrGdSound.ValueChanged += new System.EventHandler(this.hScrollBar_GrGdSound_ValueChanged);
             // 
             // label6
