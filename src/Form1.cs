@@ -38,15 +38,14 @@ namespace RefletMuseLauncher
             //  "set.ini" を読み込む
 
             string s = "";
-            // The reader is opened before the try, so a missing set.ini throws out of Form1_Load
-            // rather than falling back to the defaults.
-            System.IO.StreamReader sr = new System.IO.StreamReader("set.ini", Encoding.GetEncoding("Shift_JIS"));
+            // A missing set.ini leaves sr null, so the defaults are shown.
+            System.IO.StreamReader sr = System.IO.File.Exists("set.ini") ? new System.IO.StreamReader("set.ini", Encoding.GetEncoding("Shift_JIS")) : null;
             try
             {
                 int dat;
                 // Every key is tested against every line, so if a key appears more than once the
                 // last line wins.
-                while ((s = sr.ReadLine()) != null)
+                while (sr != null && (s = sr.ReadLine()) != null)
                 {
                     //  読み込んだ文字列から、必要なデータを抜き出して内部データに格納する
                     if (getData(s, "AUTO ", out dat))  fAuto              = dat;

@@ -14,11 +14,11 @@ namespace RefletMuseLauncher
         readonly string oldDir = Environment.CurrentDirectory;
         Form1 form;
 
-        // Writes set.ini (the shipped one when ini is null) into a new working folder and shows Form1 there.
+        // Writes set.ini (the shipped one when ini is null, none when it is empty) into a new working folder and shows Form1 there.
         void Open(string ini = null)
         {
             Directory.CreateDirectory(dir);
-            File.WriteAllText(Path.Combine(dir, "set.ini"), ini ?? File.ReadAllText(Path.Combine(bin, "set.ini")));
+            if (ini != "") File.WriteAllText(Path.Combine(dir, "set.ini"), ini ?? File.ReadAllText(Path.Combine(bin, "set.ini")));
             Environment.CurrentDirectory = dir;
             form = new Form1();
             form.Show();
@@ -50,6 +50,15 @@ namespace RefletMuseLauncher
         {
             Open("ALLOWEDTIME_JUSTSOUND 150\nAUTO1PLV 4\nAUTO1PLV 9\nDISPLAY_WIDTH 500px\n");
             Assert.Equal(new[] { "100", "9", "360" }, Texts("JustSound", "auto1PLv", "windowWidth"));
+        }
+
+        [Fact]
+        public void Start_WithoutSetIniShowsDefaults()
+        {
+            Open("");
+            Assert.False(Get<CheckBox>("fullScreen_cb").Checked);
+            Assert.Equal(new[] { "360", "640", "-90", "12", "12", "30", "60" },
+                Texts("windowWidth", "windowHeight", "SoundOffset", "auto1PLv", "auto2PLv", "JustSound", "GrGdSound"));
         }
 
         [Fact]
