@@ -212,7 +212,6 @@ namespace RefletMuseLauncher
             // Everything after the key is parsed. Int32.TryParse accepts surrounding whitespace
             // and a leading sign, but any other trailing text makes the line be ignored.
             string dstr = targetStr.Substring(idx + findStr.Count());
-            string istr = System.Text.RegularExpressions.Regex.Replace(dstr, @"[^\d]", "");
 
             if (Int32.TryParse(dstr, out data) == false) return false;
             return true;
