@@ -1,6 +1,5 @@
 using System;
 using System.ComponentModel;
-using System.Linq;
 using System.Text;
 using System.Windows.Forms;
 
@@ -211,7 +210,7 @@ namespace RefletMuseLauncher
 
             // Everything after the key is parsed. Int32.TryParse accepts surrounding whitespace
             // and a leading sign, but any other trailing text makes the line be ignored.
-            string dstr = targetStr.Substring(idx + findStr.Count());
+            string dstr = targetStr.Substring(idx + findStr.Length);
 
             if (Int32.TryParse(dstr, out data) == false) return false;
             return true;
