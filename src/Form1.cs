@@ -9,11 +9,9 @@ namespace RefletMuseLauncher
     {
         //RefletMuse ファイルパス "RefletMuse.exe"//
 
+        // These defaults stay in force for any key that set.ini lacks, and saveData writes them
+        // back out unchanged.
         private int fAuto              = 0;
-        /// <summary>
-        /// These defaults stay in force for any key that set.ini lacks, and saveData writes them
-        /// back out unchanged.
-        /// </summary>
         private int fOutputPlay        = 0;
         private int fFullScreen        = 0;
         private int fSoundOffset       = -90;
