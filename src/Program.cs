@@ -11,13 +11,11 @@ namespace RefletMuseLauncher
         [STAThread]
         static void Main()
         {
-            {
-                // Both calls must come before the first window is created.
-                // SetCompatibleTextRenderingDefault throws if a window already exists.
-                Application.EnableVisualStyles();
-                Application.SetCompatibleTextRenderingDefault(false);
-                Application.Run(new Form1());
-            }
+            // Both calls must come before the first window is created.
+            // SetCompatibleTextRenderingDefault throws if a window already exists.
+            Application.EnableVisualStyles();
+            Application.SetCompatibleTextRenderingDefault(false);
+            Application.Run(new Form1());
             return;
         }
     }
